@@ -16,8 +16,8 @@ public class GUILogic : MonoBehaviour {
 	void Start () {
 
 		// Reciprocal makes fill current/max, e.g. 50 of 200 gives 0.25; max must be nonzero.
-		scaleUnitLife = (1) / maxLife;
-		scaleUnitAnxiaty = (1) / maxAnxiaty;
+		scaleUnitLife = 1 / maxLife;
+		scaleUnitAnxiaty = 1 / maxAnxiaty;
 	}
 
 	// Update is called once per frame
